@@ -124,8 +124,6 @@ namespace Brarovo.UI.PrintTemplates.Reports.FinForm
 
 namespace Brarovo.UI.PrintTemplates
 {
-    using Brarovo.UI.PrintTemplates.Reports.FinForm;
-
     public class PrintTemplateProvider
     {
         public static readonly PrintTemplateProvider Instance = new PrintTemplateProvider();

@@ -180,7 +180,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric }
+    public enum MaskType { Numeric }
 
     public class MaskProperties
     {
