@@ -26,7 +26,7 @@ namespace Example
         [STAThread]
         private static void Main(string[] args)
         {
-            Console.OutputEncoding = Encoding.UTF8;
+            Console.OutputEncoding = new UTF8Encoding(false);
             Load(XDocument.Load(args[0]).Root);
 
             new FinFormaPlugin().SetAdapter(new HostAdapter());

@@ -79,9 +79,11 @@ namespace Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dateEdit, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
+        // The shown rows' cells of a column; the grid's last row is the footer.
         private List<string> Column(int index)
         {
-            return Table("Rows").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[index].Value).ToList();
+            var rows = Table("Rows").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[index].Value).ToList();
+            return rows.Take(rows.Count - 1).ToList();
         }
 
         private string Error()
@@ -140,7 +142,7 @@ namespace Tests
             TypeDate(Day.ToShortDateString());
 
             Assert.Equal(new[] { "SN-1", "SN-2" }, Column(2));
-            Assert.Equal(2500m.ToString("n2"), Table("Footer").Rows[0].Cells[8].Value);
+            Assert.Equal(2500m.ToString("n2"), Table("Rows").Rows[2].Cells[8].Value);
             Assert.Equal(2900m.ToString("n2"), Find<Control>("textEditRMSSum").Text);
             Assert.Equal("5", Find<Control>("textEditRMSChecks").Text);
             Assert.Equal(2500m.ToString("n2"), Find<Control>("textEditRmsCash").Text);

@@ -1,10 +1,11 @@
 // Stand-in for the DevExpress grid (DevExpress.XtraGrid): a DataGridView shows the main view's columns,
-// in their order, over the DataSource list; a second one below is the footer with the column sums.
+// in their order, over the DataSource list; its last row is the footer with the column sums.
 // A header click sorts the rows; GetDataSourceRowIndex maps a shown row back to its list index.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -25,26 +26,20 @@ namespace DevExpress.XtraGrid
 
     public class GridControl : UserControl, ISupportInitialize
     {
-        private readonly DataGridView rows = NewTable("Rows", DockStyle.Fill);
-        private readonly DataGridView footer = NewTable("Footer", DockStyle.Bottom);
+        private readonly DataGridView rows = new DataGridView { Name = "Rows", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
         private object dataSource;
+        private object[] sums;
         private List<int> order = new List<int>();
         private GridColumn sortColumn;
         private bool sortAscending;
 
         public GridControl()
         {
-            footer.ColumnHeadersVisible = false;
-            footer.ScrollBars = ScrollBars.None;
-            footer.Height = footer.RowTemplate.Height + 2;
-            footer.SelectionChanged += (sender, e) => footer.ClearSelection();
             Controls.Add(rows);
-            Controls.Add(footer);
-            rows.Scroll += (sender, e) => footer.HorizontalScrollingOffset = rows.HorizontalScrollingOffset;
             rows.ColumnHeaderMouseClick += (sender, e) => SortBy(View.Columns[e.ColumnIndex]);
             rows.CellFormatting += (sender, e) =>
             {
-                if (e.RowIndex < 0) return;
+                if (e.RowIndex < 0 || e.RowIndex >= order.Count) return;
                 var args = new RowCellStyleEventArgs(e.RowIndex, View.Columns[e.ColumnIndex], new AppearanceObject());
                 View.RaiseRowCellStyle(args);
                 if (!args.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
@@ -81,17 +76,14 @@ namespace DevExpress.XtraGrid
         {
             if (View == null) return;
             rows.Columns.Clear();
-            footer.Columns.Clear();
             foreach (var column in View.Columns)
             {
                 column.AbsoluteIndex = rows.Columns.Count;
                 rows.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = column.Caption, SortMode = DataGridViewColumnSortMode.Programmatic });
-                footer.Columns.Add(new DataGridViewTextBoxColumn());
             }
-            footer.Visible = View.OptionsView.ShowFooter;
-            footer.Rows.Add(View.Columns.Select(column => column.SummaryItem.SummaryType == SummaryItemType.Sum
+            sums = View.Columns.Select(column => column.SummaryItem.SummaryType == SummaryItemType.Sum
                 ? string.Format(column.SummaryItem.DisplayFormat ?? "{0}", List.Cast<object>().Sum(row => Convert.ToDecimal(ValueOf(row, column.SummaryItem.FieldName ?? column.FieldName))))
-                : null).ToArray());
+                : null).ToArray();
             order = Enumerable.Range(0, List.Count).ToList();
             sortColumn = null;
             FillRows();
@@ -102,22 +94,22 @@ namespace DevExpress.XtraGrid
             return rowHandle >= 0 && rowHandle < order.Count ? order[rowHandle] : -1;
         }
 
-        private static DataGridView NewTable(string name, DockStyle dock)
-        {
-            return new DataGridView { Name = name, Dock = dock, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
-        }
-
         private static object ValueOf(object row, string fieldName)
         {
             return row?.GetType().GetProperty(fieldName)?.GetValue(row);
         }
 
+        // The shown rows in the current order; with ShowFooter the last row holds the sums.
         private void FillRows()
         {
             rows.Rows.Clear();
             foreach (var index in order)
             {
                 rows.Rows.Add(View.Columns.Select(column => column.DisplayFormat.Format(ValueOf(List[index], column.FieldName))).ToArray());
+            }
+            if (View.OptionsView.ShowFooter)
+            {
+                rows.Rows[rows.Rows.Add(sums)].DefaultCellStyle.BackColor = SystemColors.Control;
             }
         }
 
