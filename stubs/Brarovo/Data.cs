@@ -9,7 +9,7 @@ namespace Brarovo.Data
     /// <summary>A stored entity; two entities are equal when their Ids are.</summary>
     public class PersistedEntity
     {
-        public Guid Id { get; set; } = Guid.NewGuid();
+        public Guid Id { get; } = Guid.NewGuid();
         public bool Deleted { get; set; }
 
         public override bool Equals(object obj)
@@ -42,11 +42,6 @@ namespace Brarovo.Data
     public class Department : PersistedEntity
     {
         public string Name { get; set; }
-
-        public override string ToString()
-        {
-            return Name;
-        }
     }
 
     /// <summary>Money moved from one account to another: the host's ledger.</summary>
