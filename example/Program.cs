@@ -42,6 +42,8 @@ namespace Example
             tabs.TabPages.Add(page);
             var window = new Form { Text = tab.GetTabPageName(), ClientSize = new Size(990, 720) };
             window.Controls.Add(tabs);
+            // As the host does, an error that a tab's handler lets through is shown and the window stays.
+            Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception.Message);
             Application.Run(window);
         }
 

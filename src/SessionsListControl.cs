@@ -156,8 +156,9 @@ namespace Brarovo.Plugin.FinForma
 					GuiUtil.ShowErrorMessage(this, Resources.SessionsListControlLoadDataDateError);
 					dateEditSmena.Focus();
 					// The list was already cleared, so refreshing here leaves the grid empty
-					// rather than showing rows from the previous date.
+					// rather than showing rows from the previous date, and nothing is left to print.
 					gridSessions.RefreshDataSource();
+					buttonPrint.Enabled = false;
 					return;
 				}
 
@@ -186,6 +187,10 @@ namespace Brarovo.Plugin.FinForma
 			catch (Exception e)
 			{
 			    LOG.Error(e);
+				// The list may already be cleared, so the grid is emptied and printing turned off
+				// as for a missing date.
+				gridSessions.RefreshDataSource();
+				buttonPrint.Enabled = false;
 				// The exception is logged and rethrown, so the date change or button click that
 				// started the load still sees it.
 				throw;

@@ -241,6 +241,7 @@ namespace Tests
             Assert.Contains("Укажите дату", errors.ToString());
             Assert.Empty(Column(2));
             Assert.Null(Find<DateEdit>("dateEditSmena").EditValue);
+            Assert.False(Find<Control>("buttonPrint").Enabled);
         }
 
         [Fact]
