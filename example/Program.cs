@@ -14,6 +14,7 @@ using Brarovo.FinFormaInterface;
 using Brarovo.Framework.Data;
 using Brarovo.Plugin.FinForma;
 using Brarovo.UI.Common;
+using Brarovo.UI.Common.Helpers;
 
 namespace Example
 {
@@ -43,7 +44,7 @@ namespace Example
             var window = new Form { Text = tab.GetTabPageName(), ClientSize = new Size(990, 720) };
             window.Controls.Add(tabs);
             // As the host does, an error that a tab's handler lets through is shown and the window stays.
-            Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception.Message);
+            Application.ThreadException += (sender, e) => GuiUtil.ShowErrorMessage(window, e.Exception.Message);
             Application.Run(window);
         }
 
