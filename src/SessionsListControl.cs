@@ -40,7 +40,7 @@ namespace Brarovo.Plugin.FinForma
 		
 		private BusinessDayInfo dayInfo = new BusinessDayInfo();
 
-		private DateTime? dataReport;
+		private DateTime? reportDate;
 
 		private IContainer components;
 		protected BrarovoGrid gridSessions;
@@ -150,8 +150,8 @@ namespace Brarovo.Plugin.FinForma
 				sessionsList.Clear();
 				// The "as" cast yields null for anything that is not a DateTime, and that null
 				// goes to the error branch below.
-				dataReport = dateEditSmena.EditValue as DateTime?;
-				if (!dataReport.HasValue)
+				reportDate = dateEditSmena.EditValue as DateTime?;
+				if (!reportDate.HasValue)
 				{
 					GuiUtil.ShowErrorMessage(this, Resources.SessionsListControlLoadDataDateError);
 					dateEditSmena.Focus();
@@ -166,7 +166,7 @@ namespace Brarovo.Plugin.FinForma
 
 				// This replaces the whole day summary. The panel, the grid and the print header
 				// all read from this object, so they reflect the last successful load.
-				dayInfo = BusinessDayInfo.GetBusinessDay(dataReport.Value, CashAccounts, InternalAccounts, MultiDepartments.Instance.WorkingDepartments.ToList());
+				dayInfo = BusinessDayInfo.GetBusinessDay(reportDate.Value, CashAccounts, InternalAccounts, MultiDepartments.Instance.WorkingDepartments.ToList());
 				if (dayInfo.DepartmentSessionInfos.Count > 0)
 				{
                     sessionsList.AddRange(dayInfo.DepartmentSessionInfos.SelectMany(dsi => dsi.SessionsList));
