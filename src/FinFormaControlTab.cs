@@ -17,11 +17,11 @@ namespace Brarovo.Plugin.FinForma
             {
                 return new SessionsListControl();
             }
-            catch (Exception inexc)
+            catch (Exception e)
             {
                 // A failure while building the sessions list is shown to the user with its message
                 // instead of propagating to the host.
-                GuiUtil.ShowErrorMessage(null, string.Format(Properties.Resources.FinFormaControlTabCreateControlErrorMask, inexc.Message, Environment.NewLine));
+                GuiUtil.ShowErrorMessage(null, string.Format(Properties.Resources.FinFormaControlTabCreateControlErrorMask, e.Message, Environment.NewLine));
                 // Returning null means the tab has no control after an error.
                 return null;
             }
